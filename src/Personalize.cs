@@ -889,7 +889,7 @@ namespace VistaTweaker
 			}
 			else
 			{
-				MainFun.WriteRegValue(Registry.CurrentUser, @"Control Panel\Desktop\WindowMetrics", "PaddedBorderWidth", -60, RegistryValueKind.String);
+				MainFun.WriteRegValue(Registry.CurrentUser, @"Control Panel\Desktop\WindowMetrics", "PaddedBorderWidth", "-60", RegistryValueKind.String);
 			}
 			// Launch folders in other process
 			if (checkBoxLaunchFolderSepProcess.Checked == true)
