@@ -23,12 +23,12 @@ namespace VistaTweaker.Tests
             Environment.CurrentDirectory = work;
         }
 
-        // MainApp as Program starts it, shown; NoShutdown 1 so that Apply asks nothing.
+        // MainApp as Program starts it, shown.
         public static MainApp StartApp()
         {
             MainApp app = new MainApp();
             app.Show();
-            Registry.CurrentUser.CreateSubKey(@"Software\TweakUI").SetValue("NoShutdown", 1, RegistryValueKind.DWord);
+            NoShutdown();
             return app;
         }
 
@@ -37,8 +37,14 @@ namespace VistaTweaker.Tests
         {
             host.Controls.Add(page);
             host.Show();
-            Registry.CurrentUser.CreateSubKey(@"Software\TweakUI").SetValue("NoShutdown", 1, RegistryValueKind.DWord);
+            NoShutdown();
             return page;
+        }
+
+        // So that Apply asks nothing (MainApp's first run writes NoShutdown 0).
+        private static void NoShutdown()
+        {
+            Registry.CurrentUser.CreateSubKey(@"Software\TweakUI").SetValue("NoShutdown", 1, RegistryValueKind.DWord);
         }
 
         // Lets the window manager's answers arrive, for at most five seconds, until the condition holds.
