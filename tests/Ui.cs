@@ -65,7 +65,7 @@ namespace VistaTweaker.Tests
         // Clicks a button, link or menu item of the owner, through its wired events.
         public static void Click(object owner, string name)
         {
-            object control = owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            object control = Field<object>(owner, name);
             LinkLabel link = control as LinkLabel;
             if (link != null)
                 typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
