@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -55,6 +57,27 @@ namespace VistaTweaker.Tests
                 Application.DoEvents();
                 Thread.Sleep(100);
             }
+        }
+
+        // Runs the action, answering each message box it opens with the answer; returns their captions.
+        public static List<string> Answering(DialogResult answer, Action action)
+        {
+            List<string> captions = new List<string>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        if (form.Modal && form.DialogResult == DialogResult.None)
+                        {
+                            captions.Add(form.Text);
+                            form.DialogResult = answer;
+                        }
+                };
+                timer.Start();
+                action();
+            }
+            return captions;
         }
 
         public static T Field<T>(object owner, string name)
