@@ -57,8 +57,9 @@ namespace VistaTweaker.Tests
                 Assert.False(app.Visible);
                 Assert.True(Ui.Field<NotifyIcon>(app, "notifyIcon").Visible);
 
-                // Under Mono the window itself stays hidden: while showing it, Mono reads the window
-                // manager's state of the iconified window, still "hidden", and MainApp hides it again.
+                // The menu brings back a window minimised through the window manager (the title bar's
+                // button); one minimised by the program, as here, stays hidden under Mono: while showing
+                // it, Mono reads the window manager's state, still "hidden", and MainApp hides it again.
                 Ui.Click(app, "networksTweaksToolStripMenuItem");
                 Assert.False(Ui.Field<NotifyIcon>(app, "notifyIcon").Visible);
                 Assert.True(Ui.Field<LinkLabel>(app, "lnkNetworks").Font.Bold);
