@@ -23,9 +23,9 @@ namespace VistaTweaker.Modules
         {
             try
             {
-                RegistryKey regKey = keyRoot.OpenSubKey(subKey);
-                if (regKey != null)
-                    return regKey.GetValue(valueName, defaultValue);
+                using (RegistryKey regKey = keyRoot.OpenSubKey(subKey))
+                    if (regKey != null)
+                        return regKey.GetValue(valueName, defaultValue);
                 return defaultValue;
             }
             catch (Exception x)
@@ -50,16 +50,18 @@ namespace VistaTweaker.Modules
             bool flag = false;
             try
             {
-                RegistryKey regKey = keyRoot.OpenSubKey(subKey, true);
-                if (regKey != null)
+                using (RegistryKey regKey = keyRoot.OpenSubKey(subKey, true))
                 {
-                    regKey.SetValue(valueName, value, valueKind);
-                    flag = true;
-                }
-                else
-                {
-                    keyRoot.CreateSubKey(subKey);
-                    WriteRegValue(keyRoot, subKey, valueName, value, valueKind);
+                    if (regKey != null)
+                    {
+                        regKey.SetValue(valueName, value, valueKind);
+                        flag = true;
+                    }
+                    else
+                    {
+                        keyRoot.CreateSubKey(subKey).Close();
+                        flag = WriteRegValue(keyRoot, subKey, valueName, value, valueKind);
+                    }
                 }
             }
             catch (Exception x)
@@ -83,14 +85,16 @@ namespace VistaTweaker.Modules
             bool flag = false;
             try
             {
-                RegistryKey regKey = keyRoot.OpenSubKey(subKey, true);
-                if (regKey == null)
+                using (RegistryKey regKey = keyRoot.OpenSubKey(subKey, true))
                 {
+                    if (regKey == null)
+                    {
+                        flag = true;
+                        return flag;
+                    }
+                    regKey.DeleteValue(valueName);
                     flag = true;
-                    return flag;
                 }
-                regKey.DeleteValue(valueName);
-                flag = true;
             }
             catch (ArgumentException)
             {
@@ -134,7 +138,8 @@ namespace VistaTweaker.Modules
         {
             try
             {
-                CopyKey(parentKey, subKeyName, newSubKeyName);
+                if (!CopyKey(parentKey, subKeyName, newSubKeyName))
+                    return false;
                 parentKey.DeleteSubKeyTree(subKeyName);
                 return true;
             }
@@ -146,9 +151,13 @@ namespace VistaTweaker.Modules
 
         private static bool CopyKey(RegistryKey parentKey, string keyNameToCopy, string newKeyName)
         {
-            RegistryKey registryKey = parentKey.CreateSubKey(newKeyName);
-            RegistryKey sourceKey = parentKey.OpenSubKey(keyNameToCopy);
-            RecurseCopyKey(sourceKey, registryKey);
+            using (RegistryKey sourceKey = parentKey.OpenSubKey(keyNameToCopy))
+            {
+                if (sourceKey == null)
+                    return false;
+                using (RegistryKey registryKey = parentKey.CreateSubKey(newKeyName))
+                    RecurseCopyKey(sourceKey, registryKey);
+            }
             return true;
         }
 
@@ -166,9 +175,9 @@ namespace VistaTweaker.Modules
                 string[] subKeyNames = sourceKey.GetSubKeyNames();
                 foreach (string str2 in subKeyNames)
                 {
-                    RegistryKey sourceKey1 = sourceKey.OpenSubKey(str2);
-                    RegistryKey destinationKey1 = destinationKey.CreateSubKey(str2);
-                    RecurseCopyKey(sourceKey1, destinationKey1);
+                    using (RegistryKey sourceKey1 = sourceKey.OpenSubKey(str2))
+                    using (RegistryKey destinationKey1 = destinationKey.CreateSubKey(str2))
+                        RecurseCopyKey(sourceKey1, destinationKey1);
                 }
             }
             catch (ArgumentNullException)
@@ -222,12 +231,13 @@ namespace VistaTweaker.Modules
             try
             {
                 string safeName = (userName ?? string.Empty).Replace("\\", "\\\\").Replace("'", "\\'");
-                ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_UserAccount WHERE Name='" + safeName + "'");
-                foreach (var item in managementObjectSearcher.Get())
-                {
-                    var managementObject = item;
-                    return Convert.ToBoolean(managementObject["Disabled"]);
-                }
+                using (ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_UserAccount WHERE Name='" + safeName + "'"))
+                using (ManagementObjectCollection results = managementObjectSearcher.Get())
+                    foreach (var item in results)
+                    {
+                        var managementObject = item;
+                        return Convert.ToBoolean(managementObject["Disabled"]);
+                    }
                 return false;
             }
             catch (Exception x)
@@ -247,10 +257,12 @@ namespace VistaTweaker.Modules
                 procStartInfo.RedirectStandardOutput = true;
                 procStartInfo.UseShellExecute = false;
                 procStartInfo.CreateNoWindow = true;
-                Process proc = new Process();
-                proc.StartInfo = procStartInfo;
-                proc.Start();
-                proc.StandardOutput.ReadToEnd();
+                using (Process proc = new Process())
+                {
+                    proc.StartInfo = procStartInfo;
+                    proc.Start();
+                    proc.StandardOutput.ReadToEnd();
+                }
             }
             catch (Exception x)
             {

@@ -19,7 +19,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectCollection
+    public class ManagementObjectCollection : IDisposable
     {
         private readonly List<ManagementBaseObject> objects;
 
@@ -32,9 +32,13 @@ namespace System.Management
         {
             return objects.GetEnumerator();
         }
+
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string query;
 
@@ -64,6 +68,10 @@ namespace System.Management
                 }
             }
             return new ManagementObjectCollection(found);
+        }
+
+        public void Dispose()
+        {
         }
     }
 
