@@ -782,6 +782,7 @@ namespace VistaTweaker
 			checkBoxDisableHighlightNewApps.Checked = false;
 			checkBoxStoreRecentApps.Checked = true;
 			numericUpDownSetRecentApps.Value = 9;
+			checkBoxAddCustomSearch.Checked = false;
 			comboBoxSetCustomSearch.Enabled = false;
 			checkedListBoxStartMenuItems.SetItemChecked(0, true);
 			checkedListBoxStartMenuItems.SetItemChecked(1, true);

@@ -32,10 +32,13 @@ namespace VistaTweaker.Tests
         [Fact]
         public void NetworkTweaksApplyAndRestoreDefaults()
         {
+            const string internetSettings = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings";
+            Registry.CurrentUser.CreateSubKey(internetSettings).SetValue("MaxConnectionsPerServer", 16, RegistryValueKind.DWord);
             using (MainApp app = Ui.StartApp())
             {
                 Ui.Click(app, "lnkNetworks");
                 Networks page = Ui.Field<Networks>(app, "pNetworks");
+                Assert.Equal(10, Ui.Field<NumericUpDown>(page, "numericUpDownHTTP11").Value);
                 Ui.Check(page, "checkBoxHidefromGenBrowserList", true);
                 Ui.Click(page, "buttonApply");
                 Networks fresh = new Networks();
@@ -45,7 +48,9 @@ namespace VistaTweaker.Tests
                 Ui.Click(page, "buttonRecommended");
                 Ui.Click(page, "buttonApply");
                 Assert.Equal(0, Ui.Value(Registry.LocalMachine, @"SYSTEM\CurrentControlSet\Services\LanmanServer\Parameters", "Hidden"));
-                Assert.Equal(2, Ui.Value(Registry.CurrentUser, @"Software\Microsoft\Windows\CurrentVersion\Internet Settings", "MaxConnectionsPer1_0Server"));
+                Assert.Equal(4, Ui.Value(Registry.CurrentUser, internetSettings, "MaxConnectionsPer1_0Server"));
+                Assert.Equal(2, Ui.Value(Registry.CurrentUser, internetSettings, "MaxConnectionsPerServer"));
+                Assert.Equal(0, Ui.Field<ComboBox>(page, "comboBoxBandwidthSettings").SelectedIndex);
                 fresh.GetNetworksSettings();
                 Assert.False(Ui.IsChecked(fresh, "checkBoxHidefromGenBrowserList"));
             }
@@ -54,12 +59,15 @@ namespace VistaTweaker.Tests
         [Fact]
         public void InternetExplorer8KeepsATitleAndDeletesTheDefaultOne()
         {
+            const string phishingFilter = @"Software\Microsoft\Internet Explorer\PhishingFilter";
+            Registry.CurrentUser.CreateSubKey(phishingFilter).DeleteValue("EnabledV8", false);
             using (MainApp app = Ui.StartApp())
             {
                 Ui.Click(app, "lnkIE");
                 IExplorer8 page = Ui.Field<IExplorer8>(app, "pIExplorer8");
                 Ui.Field<TextBox>(page, "textBoxTitleIE").Text = "Tweaked Explorer";
                 Ui.Click(page, "buttonApply");
+                Assert.Null(Ui.Value(Registry.CurrentUser, phishingFilter, "EnabledV8")); // an unset SmartScreen filter stays unset
                 IExplorer8 fresh = new IExplorer8();
                 fresh.GetIE8Settings();
                 Assert.Equal("Tweaked Explorer", Ui.Field<TextBox>(fresh, "textBoxTitleIE").Text);

@@ -106,7 +106,7 @@ namespace VistaTweaker.Pages
             else
             { checkBoxEnableClearType.Checked = false; }
             //Enable/Disbale SmartScreen filter :D
-            UInt16 iPhishingFilter = Convert.ToUInt16(MainFun.ReadRegValue(Registry.CurrentUser, @"Software\Microsoft\Internet Explorer\PhishingFilter", "EnabledV8", null));
+            UInt16 iPhishingFilter = Convert.ToUInt16(MainFun.ReadRegValue(Registry.CurrentUser, @"Software\Microsoft\Internet Explorer\PhishingFilter", "EnabledV8", 9));
             switch (iPhishingFilter)
             {
                 case 0:
@@ -170,6 +170,7 @@ namespace VistaTweaker.Pages
                 //Display the Selected FolderPath
                 textBoxIEDownloadDir.Text = dlg.SelectedPath;
             }
+            dlg.Dispose();
         }
 
         // Purge DNS Cache of the Computer.

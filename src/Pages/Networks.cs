@@ -133,15 +133,15 @@ namespace VistaTweaker.Pages
                 numericUpDownQoSValue.Enabled = false;
             }
             
-            numericUpDownHTTP1.Value = Convert.ToDecimal(MainFun.ReadRegValue(
+            numericUpDownHTTP1.Value = Math.Min(numericUpDownHTTP1.Maximum, Convert.ToDecimal(MainFun.ReadRegValue(
                     Microsoft.Win32.Registry.CurrentUser,
                     @"Software\Microsoft\Windows\CurrentVersion\Internet Settings",
-                    "MaxConnectionsPer1_0Server", 0));
+                    "MaxConnectionsPer1_0Server", 0)));
 
-            numericUpDownHTTP11.Value = Convert.ToDecimal(MainFun.ReadRegValue(
+            numericUpDownHTTP11.Value = Math.Min(numericUpDownHTTP11.Maximum, Convert.ToDecimal(MainFun.ReadRegValue(
                     Microsoft.Win32.Registry.CurrentUser,
                     @"Software\Microsoft\Windows\CurrentVersion\Internet Settings",
-                    "MaxConnectionsPerServer", 0));
+                    "MaxConnectionsPerServer", 0)));
 
             // Bandwidth settings combo box
             if (numericUpDownHTTP1.Value == 4 && numericUpDownHTTP11.Value == 2)
@@ -231,8 +231,9 @@ namespace VistaTweaker.Pages
             checkBoxChangeQoSBandwidth.Checked = false;
 
             numericUpDownQoSValue.Value = 20;
-            numericUpDownHTTP1.Value = 2;
-            numericUpDownHTTP11.Value = 0;
+            numericUpDownHTTP1.Value = 4;
+            numericUpDownHTTP11.Value = 2;
+            comboBoxBandwidthSettings.SelectedIndex = 0;
         }
 
         private void buttonApply_Click(object sender, EventArgs e)

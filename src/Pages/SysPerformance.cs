@@ -41,7 +41,7 @@ namespace VistaTweaker.Pages
             checkBoxDisablePagingExecutive.Checked = false;
             checkBoxClearPageFile.Checked = false;
             checkBoxLargeSystemCache.Checked = false;
-            checkBoxDisableLastAccess.Checked = false;
+            checkBoxDisableLastAccess.Checked = true;
             checkBoxAutoEndTasks.Checked = false;
         }
 
