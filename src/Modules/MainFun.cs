@@ -47,7 +47,7 @@ namespace VistaTweaker.Modules
         /// <returns>"True" if successful; "False" if failed</returns>
         public static bool WriteRegValue(RegistryKey keyRoot, string subKey, string valueName, object value, RegistryValueKind valueKind)
         {
-            bool flag = false;
+            bool succeeded = false;
             try
             {
                 using (RegistryKey regKey = keyRoot.OpenSubKey(subKey, true))
@@ -55,12 +55,12 @@ namespace VistaTweaker.Modules
                     if (regKey != null)
                     {
                         regKey.SetValue(valueName, value, valueKind);
-                        flag = true;
+                        succeeded = true;
                     }
                     else
                     {
                         keyRoot.CreateSubKey(subKey).Close();
-                        flag = WriteRegValue(keyRoot, subKey, valueName, value, valueKind);
+                        succeeded = WriteRegValue(keyRoot, subKey, valueName, value, valueKind);
                     }
                 }
             }
@@ -69,7 +69,7 @@ namespace VistaTweaker.Modules
                 MessageBox.Show(x.Message);
                 throw x;
             }
-            return flag;
+            return succeeded;
         }
 
         /// <summary>
@@ -82,30 +82,27 @@ namespace VistaTweaker.Modules
         /// <returns>"True" if deleted; "False" if any issue occurs</returns>
         public static bool DeleteRegValue(RegistryKey keyRoot, string subKey, string valueName)
         {
-            bool flag = false;
+            bool succeeded = false;
             try
             {
                 using (RegistryKey regKey = keyRoot.OpenSubKey(subKey, true))
                 {
                     if (regKey == null)
-                    {
-                        flag = true;
-                        return flag;
-                    }
+                        return true;
                     regKey.DeleteValue(valueName);
-                    flag = true;
+                    succeeded = true;
                 }
             }
             catch (ArgumentException)
             {
-                flag = true;
+                succeeded = true;
             }
             catch (Exception x)
             {
                 MessageBox.Show(x.Message);
                 throw x;
             }
-            return flag;
+            return succeeded;
         }
 
         /// <summary>
@@ -116,22 +113,22 @@ namespace VistaTweaker.Modules
         /// <returns>"True" if deleted; "False" if any issue occurs</returns>
         public static bool DeleteSubKeyTree(RegistryKey keyRoot, string subKey)
         {
-            bool flag = false;
+            bool succeeded = false;
             try
             {
                 keyRoot.DeleteSubKeyTree(subKey);
-                flag = true;
+                succeeded = true;
             }
             catch (ArgumentException)
             {
-                flag = true;
+                succeeded = true;
             }
             catch (Exception x)
             {
                 MessageBox.Show(x.Message);
                 throw x;
             }
-            return flag;
+            return succeeded;
         }
 
         public static bool RenameSubKey(RegistryKey parentKey, string subKeyName, string newSubKeyName)
@@ -166,18 +163,18 @@ namespace VistaTweaker.Modules
             try
             {
                 string[] valueNames = sourceKey.GetValueNames();
-                foreach (string str1 in valueNames)
+                foreach (string valueName in valueNames)
                 {
-                    object value = sourceKey.GetValue(str1);
-                    RegistryValueKind valueKind = sourceKey.GetValueKind(str1);
-                    destinationKey.SetValue(str1, value, valueKind);
+                    object value = sourceKey.GetValue(valueName);
+                    RegistryValueKind valueKind = sourceKey.GetValueKind(valueName);
+                    destinationKey.SetValue(valueName, value, valueKind);
                 }
                 string[] subKeyNames = sourceKey.GetSubKeyNames();
-                foreach (string str2 in subKeyNames)
+                foreach (string subKeyName in subKeyNames)
                 {
-                    using (RegistryKey sourceKey1 = sourceKey.OpenSubKey(str2))
-                    using (RegistryKey destinationKey1 = destinationKey.CreateSubKey(str2))
-                        RecurseCopyKey(sourceKey1, destinationKey1);
+                    using (RegistryKey sourceSubKey = sourceKey.OpenSubKey(subKeyName))
+                    using (RegistryKey destinationSubKey = destinationKey.CreateSubKey(subKeyName))
+                        RecurseCopyKey(sourceSubKey, destinationSubKey);
                 }
             }
             catch (ArgumentNullException)
@@ -202,18 +199,16 @@ namespace VistaTweaker.Modules
         /// <returns>"True" if state is on; "False" if state is off</returns>
         public static bool GetBoolState(RegistryKey keyRoot, string subKey, string valueName, object defaultValue, bool requireState)
         {
-            bool boolStateOn = true;
             bool boolState = false;
-            string str = ReadRegValue(keyRoot, subKey, valueName, defaultValue).ToString();
-            bool state = requireState;
-            if (!state){
-                if (str == null | str == "0")
+            string value = ReadRegValue(keyRoot, subKey, valueName, defaultValue).ToString();
+            if (!requireState){
+                if (value == null | value == "0")
                     boolState = true;
                 else
                     boolState = false;
             }
-            else if (state == boolStateOn){
-                if (str == null | str == "0")
+            else {
+                if (value == null | value == "0")
                     boolState = false;
                 else
                     boolState = true;
@@ -233,11 +228,8 @@ namespace VistaTweaker.Modules
                 string safeName = (userName ?? string.Empty).Replace("\\", "\\\\").Replace("'", "\\'");
                 using (ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_UserAccount WHERE Name='" + safeName + "'"))
                 using (ManagementObjectCollection results = managementObjectSearcher.Get())
-                    foreach (var item in results)
-                    {
-                        var managementObject = item;
+                    foreach (var managementObject in results)
                         return Convert.ToBoolean(managementObject["Disabled"]);
-                    }
                 return false;
             }
             catch (Exception x)
@@ -330,16 +322,13 @@ namespace VistaTweaker.Modules
         /// </summary>
         public static void RestratEx()
         {
-            bool flag = GetBoolState(Registry.CurrentUser, @"Software\TweakUI", "NoShutdown", 0, true);
-            if (!flag)
+            bool noShutdown = GetBoolState(Registry.CurrentUser, @"Software\TweakUI", "NoShutdown", 0, true);
+            if (!noShutdown)
             {
                 string prompt = "The tweaks are applied successfully. You must restart your computer to apply " +
                                 "theses changes. Before restarting, save any open files and close all programs.\n\n" +
                                 "Do you want to restart your computer now?";
-                string resources = Resources.ProductName;
-                MessageBoxButtons messageBoxButtons = MessageBoxButtons.YesNo;
-                MessageBoxIcon messageBoxIon = MessageBoxIcon.Asterisk;
-                if (MessageBox.Show(prompt, resources, messageBoxButtons, messageBoxIon) == DialogResult.Yes)
+                if (MessageBox.Show(prompt, Resources.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                     ExecuteCommandSync("shutdown.exe /r /t 00");
             }
         }
@@ -349,17 +338,13 @@ namespace VistaTweaker.Modules
         /// </summary>
         public static void LogOffEx()
         {
-            bool flag = GetBoolState(Registry.CurrentUser, @"Software\TweakUI", "NoShutdown", 0, true);
-            if (!flag)
+            bool noShutdown = GetBoolState(Registry.CurrentUser, @"Software\TweakUI", "NoShutdown", 0, true);
+            if (!noShutdown)
             {
-                new MainApp();
                 string prompt = "The tweaks are applied successfully. You must logoff your computer to apply " +
                                 "theses changes. Before ending session, save any open files and close all programs.\n\n" +
                                 "Do you want to logoff your computer now?";
-                string resources = Resources.ProductName;
-                MessageBoxButtons messageBoxButtons = MessageBoxButtons.YesNo;
-                MessageBoxIcon messageBoxIon = MessageBoxIcon.Asterisk;
-                if (MessageBox.Show(prompt, resources, messageBoxButtons, messageBoxIon) == DialogResult.Yes)
+                if (MessageBox.Show(prompt, Resources.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                     ExecuteCommandSync("shutdown.exe /l");
             }
         }
