@@ -20,7 +20,7 @@ namespace VistaTweaker
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainApp));
             this.panelLeftPane = new System.Windows.Forms.Panel();
-            this.linkLabelALRAROLink = new System.Windows.Forms.LinkLabel();
+            this.linkLabelIxleNix = new System.Windows.Forms.LinkLabel();
             this.lnkSystemInfo = new System.Windows.Forms.LinkLabel();
             this.lnkAbout = new System.Windows.Forms.LinkLabel();
             this.lnkPersonalization = new System.Windows.Forms.LinkLabel();
@@ -53,7 +53,7 @@ namespace VistaTweaker
             // 
             this.panelLeftPane.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelLeftPane.BackgroundImage")));
             this.panelLeftPane.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.panelLeftPane.Controls.Add(this.linkLabelALRAROLink);
+            this.panelLeftPane.Controls.Add(this.linkLabelIxleNix);
             this.panelLeftPane.Controls.Add(this.lnkSystemInfo);
             this.panelLeftPane.Controls.Add(this.lnkAbout);
             this.panelLeftPane.Controls.Add(this.lnkPersonalization);
@@ -69,23 +69,23 @@ namespace VistaTweaker
             this.panelLeftPane.Size = new System.Drawing.Size(200, 570);
             this.panelLeftPane.TabIndex = 11;
             // 
-            // linkLabelALRAROLink
+            // linkLabelIxleNix
             // 
-            this.linkLabelALRAROLink.ActiveLinkColor = System.Drawing.Color.White;
-            this.linkLabelALRAROLink.AutoSize = true;
-            this.linkLabelALRAROLink.BackColor = System.Drawing.Color.Transparent;
-            this.linkLabelALRAROLink.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.linkLabelALRAROLink.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
-            this.linkLabelALRAROLink.LinkColor = System.Drawing.Color.Black;
-            this.linkLabelALRAROLink.Location = new System.Drawing.Point(48, 536);
-            this.linkLabelALRAROLink.Name = "linkLabelALRAROLink";
-            this.linkLabelALRAROLink.Size = new System.Drawing.Size(104, 25);
-            this.linkLabelALRAROLink.TabIndex = 10;
-            this.linkLabelALRAROLink.TabStop = true;
-            this.linkLabelALRAROLink.Text = "IxleNix";
-            this.linkLabelALRAROLink.UseCompatibleTextRendering = true;
-            this.linkLabelALRAROLink.VisitedLinkColor = System.Drawing.Color.White;
-            this.linkLabelALRAROLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelALRAROLink_LinkClicked);
+            this.linkLabelIxleNix.ActiveLinkColor = System.Drawing.Color.White;
+            this.linkLabelIxleNix.AutoSize = true;
+            this.linkLabelIxleNix.BackColor = System.Drawing.Color.Transparent;
+            this.linkLabelIxleNix.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.linkLabelIxleNix.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
+            this.linkLabelIxleNix.LinkColor = System.Drawing.Color.Black;
+            this.linkLabelIxleNix.Location = new System.Drawing.Point(48, 536);
+            this.linkLabelIxleNix.Name = "linkLabelIxleNix";
+            this.linkLabelIxleNix.Size = new System.Drawing.Size(104, 25);
+            this.linkLabelIxleNix.TabIndex = 10;
+            this.linkLabelIxleNix.TabStop = true;
+            this.linkLabelIxleNix.Text = "IxleNix";
+            this.linkLabelIxleNix.UseCompatibleTextRendering = true;
+            this.linkLabelIxleNix.VisitedLinkColor = System.Drawing.Color.White;
+            this.linkLabelIxleNix.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelIxleNix_LinkClicked);
             // 
             // lnkSystemInfo
             // 
@@ -384,6 +384,6 @@ namespace VistaTweaker
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem restoreToolStripMenuItem;
-        private System.Windows.Forms.LinkLabel linkLabelALRAROLink;
+        private System.Windows.Forms.LinkLabel linkLabelIxleNix;
     }
 }

@@ -460,7 +460,7 @@ namespace VistaTweaker
         }
         #endregion
 
-        private void linkLabelALRAROLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabelIxleNix_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.IxleNix.com");
         }
