@@ -635,8 +635,8 @@ namespace VistaTweaker
 			checkBoxShowDesktopVer.Checked = MainFun.GetBoolState(Registry.CurrentUser, @"Control Panel\Desktop", "PaintDesktopVersion", 0, true);
 			checkBoxRestoreFoldersAtStartup.Checked = MainFun.GetBoolState(Registry.CurrentUser, @"Software\Microsoft\Windows\CurrentVersion\Explorer\Advanced", "PersistBrowsers", 0, true);
 			decimal PadSize = Convert.ToDecimal(MainFun.ReadRegValue(Registry.CurrentUser, @"Control Panel\Desktop\WindowMetrics", "PaddedBorderWidth", -60));
-			numericUpDownSetPaddingSize.Value = ((decimal)-1 * (PadSize / 15));
-			if (((decimal)-1 * (PadSize / 15)) == 4)
+			numericUpDownSetPaddingSize.Value = (-1 * (PadSize / 15));
+			if ((-1 * (PadSize / 15)) == 4)
 			{
 				numericUpDownSetPaddingSize.Enabled = false;
 				checkBoxChangePaddingSize.Checked = false;
@@ -883,7 +883,7 @@ namespace VistaTweaker
 			}
 			// Set Padding Size
 			decimal PadSliderVal = numericUpDownSetPaddingSize.Value;
-			Object PadSize = Convert.ToString((decimal)-1 * PadSliderVal * 15);
+			Object PadSize = Convert.ToString(-1 * PadSliderVal * 15);
 			if (checkBoxChangePaddingSize.Checked == true)
 			{
 				MainFun.WriteRegValue(Registry.CurrentUser, @"Control Panel\Desktop\WindowMetrics", "PaddedBorderWidth", PadSize , RegistryValueKind.String);

@@ -22,9 +22,9 @@ namespace VistaTweaker.Pages
         public void GetAddOptionsSettings()
         {
             //get the value of drive take ownership
-            string s = Convert.ToString(Modules.MainFun.ReadRegValue(Registry.ClassesRoot, "Drive\\shell\\runas", "", null));
-            string s2 = Convert.ToString(Modules.MainFun.ReadRegValue(Registry.ClassesRoot, "Directory\\shell\\runas", "", null));
-            if (s == "Take Ownership" && s2 == "Take Ownership")
+            string driveRunAs = Convert.ToString(Modules.MainFun.ReadRegValue(Registry.ClassesRoot, "Drive\\shell\\runas", "", null));
+            string directoryRunAs = Convert.ToString(Modules.MainFun.ReadRegValue(Registry.ClassesRoot, "Directory\\shell\\runas", "", null));
+            if (driveRunAs == "Take Ownership" && directoryRunAs == "Take Ownership")
             {
                 checkBoxDriveTakeOwn.Checked = true;
             }
@@ -34,8 +34,8 @@ namespace VistaTweaker.Pages
             }
 
             //file take ownership value
-            string s3 = Convert.ToString(Modules.MainFun.ReadRegValue(Registry.ClassesRoot, "*\\shell\\runas", "", null));
-            if (s3 == "Take Ownership")
+            string fileRunAs = Convert.ToString(Modules.MainFun.ReadRegValue(Registry.ClassesRoot, "*\\shell\\runas", "", null));
+            if (fileRunAs == "Take Ownership")
             {
                 checkBoxFileTakeOwn.Checked = true;
             }
@@ -47,9 +47,9 @@ namespace VistaTweaker.Pages
 
             // get the status of shift key feature
             
-            bool b2 = Modules.MainFun.GetBoolState(Registry.ClassesRoot, "Directory\\shell\\cmd", "Extended", 0, true);
-            bool b1 = Modules.MainFun.GetBoolState(Registry.ClassesRoot, "Drive\\shell\\cmd", "Extended", 0, true);
-            if (b1 == true && b2 == true)
+            bool directoryCmdExtended = Modules.MainFun.GetBoolState(Registry.ClassesRoot, "Directory\\shell\\cmd", "Extended", 0, true);
+            bool driveCmdExtended = Modules.MainFun.GetBoolState(Registry.ClassesRoot, "Drive\\shell\\cmd", "Extended", 0, true);
+            if (driveCmdExtended == true && directoryCmdExtended == true)
             {
                 checkBoxShowCMD.Checked = false;
             }
@@ -59,8 +59,8 @@ namespace VistaTweaker.Pages
             }
 
             //legacy search,
-            bool b3 = Modules.MainFun.GetBoolState(Registry.ClassesRoot, "Directory\\shell\\find", "LegacyDisable", 0, true);
-            if (b3 == true)
+            bool legacySearchDisabled = Modules.MainFun.GetBoolState(Registry.ClassesRoot, "Directory\\shell\\find", "LegacyDisable", 0, true);
+            if (legacySearchDisabled == true)
             {
                 checkBoxShowSearch.Checked = false;
             }

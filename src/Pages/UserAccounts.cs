@@ -405,8 +405,8 @@ namespace VistaTweaker.Pages
 			checkBoxDisableShowLastLoggedUserName.Checked = MainFun.GetBoolState(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "DontDisplayLastUserName", 0, true);
 			checkBoxRequireCAD.Checked = MainFun.GetBoolState(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Winlogon", "DisableCAD", 0, false);
 			checkBoxEnableShutdownTasks.Checked = MainFun.GetBoolState(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "ShutdownWithoutLogon", 0, true);
-			bool accountStatus = MainFun.UserAccountStatus("Administrator");
-			if (accountStatus)
+			bool adminStatus = MainFun.UserAccountStatus("Administrator");
+			if (adminStatus)
 			{
 				comboBoxSetAdminStatus.SelectedIndex = 0;
 			}
@@ -598,10 +598,10 @@ namespace VistaTweaker.Pages
             {
                 MainFun.WriteRegValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "ShutdownWithoutLogon", 0, RegistryValueKind.DWord);
             }
-            int selectedIndex = comboBoxSetAdminStatus.SelectedIndex;
-            if (selectedIndex != 0)
+            int adminSelectedIndex = comboBoxSetAdminStatus.SelectedIndex;
+            if (adminSelectedIndex != 0)
             {
-                if (selectedIndex == 1)
+                if (adminSelectedIndex == 1)
                 {
                     MainFun.ExecuteCommandSync("net user Administrator /active:yes");
                 }
@@ -654,23 +654,23 @@ namespace VistaTweaker.Pages
             {
                 MainFun.WriteRegValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "EnableInstallerDetection", 0, RegistryValueKind.DWord);
             }
-            int uACStatuswhere = trackBarUACStatus.Value;
-            if (uACStatuswhere == 0)
+            int uacStatus = trackBarUACStatus.Value;
+            if (uacStatus == 0)
             {
                 MainFun.WriteRegValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "ConsentPromptBehaviorAdmin", 1, RegistryValueKind.DWord);
                 MainFun.WriteRegValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "EnableLUA", 1, RegistryValueKind.DWord);
             }
-            else if (uACStatuswhere == 1)
+            else if (uacStatus == 1)
             {
                 MainFun.WriteRegValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "ConsentPromptBehaviorAdmin", 2, RegistryValueKind.DWord);
                 MainFun.WriteRegValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "EnableLUA", 1, RegistryValueKind.DWord);
             }
-            else if (uACStatuswhere == 2)
+            else if (uacStatus == 2)
             {
                 MainFun.WriteRegValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "ConsentPromptBehaviorAdmin", 0, RegistryValueKind.DWord);
                 MainFun.WriteRegValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "EnableLUA", 1, RegistryValueKind.DWord);
             }
-            else if (uACStatuswhere == 3)
+            else if (uacStatus == 3)
             {
                 MainFun.WriteRegValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System", "EnableLUA", 0, RegistryValueKind.DWord);
             }
